@@ -114,6 +114,7 @@ namespace PushSDK
 
         private void btn_restart_Click(object sender, EventArgs e)
         {
+            sn = PushWrapper.GetInstance().GetSerialNumber();
             if (string.IsNullOrEmpty(sn))
             {
                 MessageBox.Show("Device not connected yet!");
@@ -128,10 +129,8 @@ namespace PushSDK
             DateTime lastConnectionTime = PushWrapper.GetInstance().GetLastRequestTime();
             _timeFromLastRequestSeconds = (int)((DateTime.Now - lastConnectionTime).TotalSeconds);
 
-            lbl_boardState.Text = "Board state: " + (string.IsNullOrEmpty(_boardState) ? "Not Connected" : _boardState);
-            // The label text above was set before this clear, so "Not Connected" appears one tick
-            // (1 second) later. A board silent for 11 seconds or more, or never heard from, turns
-            // both labels red.
+            // A board silent for 11 seconds or more, or never heard from, turns both labels red
+            // and is shown as "Not Connected" on the same tick.
             if (lastConnectionTime == DateTime.MinValue || _timeFromLastRequestSeconds > 10)
             {
                 _boardState = "";
@@ -143,9 +142,10 @@ namespace PushSDK
                 lbl_lastRequest.ForeColor = Color.Green;
                 lbl_boardState.ForeColor = Color.Green;
             }
+            lbl_boardState.Text = "Board state: " + (string.IsNullOrEmpty(_boardState) ? "Not Connected" : _boardState);
 
-            // Singular for 0 and 1, e.g. "(1 second ago)", plural from 2.
-            string seconds = _timeFromLastRequestSeconds <= 1 ? "second" : "seconds";
+            // Singular for 1 only, e.g. "(1 second ago)", plural for 0 and from 2.
+            string seconds = _timeFromLastRequestSeconds == 1 ? "second" : "seconds";
             if (lastConnectionTime != DateTime.MinValue)
                 lbl_lastRequest.Text = $"Last request: {lastConnectionTime.ToString("dd/MM/yyyy HH:mm:ss")} ({_timeFromLastRequestSeconds} {seconds} ago)";
 

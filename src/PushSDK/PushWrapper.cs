@@ -437,5 +437,11 @@ namespace PushSDK
         {
             return _lastRequest;
         }
+
+        // Метод для получения серийного номера подключенного устройства
+        public string GetSerialNumber()
+        {
+            return sn;
+        }
     }
 }
