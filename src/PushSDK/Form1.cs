@@ -63,7 +63,9 @@ namespace PushSDK
 
         private void btn_open1_Click(object sender, EventArgs e)
         {
-            PushWrapper.GetInstance().OpenDoor(1, int.Parse(txt_relay1.Text));
+            // An empty box, or a time over 255 seconds that the command's byte can't hold, queues nothing.
+            if (byte.TryParse(txt_relay1.Text, out byte seconds))
+                PushWrapper.GetInstance().OpenDoor(1, seconds);
         }
 
         private void btn_close1_Click(object sender, EventArgs e)
@@ -73,7 +75,8 @@ namespace PushSDK
 
         private void btn_open2_Click(object sender, EventArgs e)
         {
-            PushWrapper.GetInstance().OpenDoor(2, int.Parse(txt_relay2.Text));
+            if (byte.TryParse(txt_relay2.Text, out byte seconds))
+                PushWrapper.GetInstance().OpenDoor(2, seconds);
         }
 
         private void btn_close2_Click(object sender, EventArgs e)
@@ -83,7 +86,8 @@ namespace PushSDK
 
         private void btn_open3_Click(object sender, EventArgs e)
         {
-            PushWrapper.GetInstance().OpenDoor(3, int.Parse(txt_relay3.Text));
+            if (byte.TryParse(txt_relay3.Text, out byte seconds))
+                PushWrapper.GetInstance().OpenDoor(3, seconds);
         }
 
         private void btn_close3_Click(object sender, EventArgs e)
@@ -93,7 +97,8 @@ namespace PushSDK
 
         private void btn_open4_Click(object sender, EventArgs e)
         {
-            PushWrapper.GetInstance().OpenDoor(4, int.Parse(txt_relay4.Text));
+            if (byte.TryParse(txt_relay4.Text, out byte seconds))
+                PushWrapper.GetInstance().OpenDoor(4, seconds);
         }
 
         private void btn_close4_Click(object sender, EventArgs e)
@@ -104,7 +109,8 @@ namespace PushSDK
         private void btn_openAll_Click(object sender, EventArgs e)
         {
             // Door number 0 addresses all four relays at once.
-            PushWrapper.GetInstance().OpenDoor(0, int.Parse(txt_allRelay.Text));
+            if (byte.TryParse(txt_allRelay.Text, out byte seconds))
+                PushWrapper.GetInstance().OpenDoor(0, seconds);
         }
 
         private void btn_closeAll_Click(object sender, EventArgs e)

@@ -166,6 +166,17 @@ namespace PushSDK
             }
             catch (Exception ex)
             {
+                // Устройство получает ошибку 500, а не ждёт ответа до таймаута
+                try
+                {
+                    ctx.Response.StatusCode = 500;
+                    ctx.Response.Close();
+                }
+                catch
+                {
+                    // Ответ уже начат: соединение просто закрывается
+                    ctx.Response.Abort();
+                }
                 if (onBoardEvent != null)
                 {
                     AccessControlEventArgs args = new AccessControlEventArgs();
@@ -187,13 +198,14 @@ namespace PushSDK
             
             
             
-            // Генерируем новый код регистрации для данного устройства
-            registryCodes[sn] = Guid.NewGuid().ToString("N").Substring(0, 10);
+            // Генерируем новый код регистрации для данного устройства, по SN из его запроса
+            string deviceSn = req.QueryString["SN"] ?? sn;
+            registryCodes[deviceSn] = Guid.NewGuid().ToString("N").Substring(0, 10);
 
             // Формируем ответ с кодом регистрации
             // Согласно примеру:
             // RegistryCode=ae6088563b
-            var bytes = Encoding.UTF8.GetBytes("RegistryCode=" + registryCodes[sn]);
+            var bytes = Encoding.UTF8.GetBytes("RegistryCode=" + registryCodes[deviceSn]);
 
             res.StatusCode = 200;
             res.ContentType = "text/plain";

@@ -50,6 +50,10 @@ namespace PushSDK.Tests
 
             _program.Post("cdata", "table=rtlog", "event=27\tcardno=0\teventaddr=2");
             Assert.DoesNotContain(_program.TakeEvents(), e => e.action == BoardActions.CardAppear);
+
+            // A card number that isn't hex is answered with an error, not left to the board's timeout.
+            var failed = Assert.Throws<WebException>(() => _program.Post("cdata", "table=rtlog", "event=27\tcardno=XYZ\teventaddr=2"));
+            Assert.Equal(HttpStatusCode.InternalServerError, ((HttpWebResponse)failed.Response).StatusCode);
         }
 
         [Fact]

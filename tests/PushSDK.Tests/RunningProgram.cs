@@ -67,7 +67,10 @@ namespace PushSDK.Tests
         {
             using (var client = new WebClient { Proxy = null })
             {
-                return client.UploadString(Url(path, query), body);
+                // A request left unanswered fails the test instead of waiting for the client's timeout.
+                var answer = client.UploadStringTaskAsync(Url(path, query), body);
+                Assert.True(((IAsyncResult)answer).AsyncWaitHandle.WaitOne(5000), path + " was not answered");
+                return answer.GetAwaiter().GetResult();
             }
         }
 
