@@ -13,11 +13,11 @@ namespace PushSDK
         public int readerID { get; set; }
         public string boardState { get; set; }
         public DateTime lastRequest { get; set; }
-        public AccessControlEventArgs(string action, string msg, string _error = "")
+        public AccessControlEventArgs(string action, string msg, string error = "")
         {
             this.action = action;
             this.message = msg;
-            this.error = _error;
+            this.error = error;
         }
         public AccessControlEventArgs() { }
     }

@@ -274,10 +274,10 @@ namespace PushSDK
         // Обработчик GET (ping)
         private void HandleGet(HttpListenerRequest req, HttpListenerResponse res)
         {
-            string queryString = req.QueryString["SN"];
-            if (!string.IsNullOrEmpty(queryString))
+            string requestSn = req.QueryString["SN"];
+            if (!string.IsNullOrEmpty(requestSn))
             {
-                this.sn = queryString;
+                this.sn = requestSn;
             }
             // Всегда обновляем состояние при пинг-запросе
             this.state = "Connected";
@@ -293,10 +293,10 @@ namespace PushSDK
 
             using (var reader = new StreamReader(req.InputStream, req.ContentEncoding))
             {
-                string bodySql = reader.ReadToEnd();
+                string body = reader.ReadToEnd();
 
                 // Если это POST с Return=0&CMD=... — это ответ на команду
-                if (bodySql.Contains("Return=") && bodySql.Contains("ID="))
+                if (body.Contains("Return=") && body.Contains("ID="))
                 {
                     // Просто отвечаем картой OK (и всё)
                     var OKbytes = Encoding.UTF8.GetBytes("OK");
@@ -309,17 +309,17 @@ namespace PushSDK
                 }
 
                 // Если это post параметров устройства — отвечаем "OK" (можно вообще просто закрыть)
-                if (bodySql.Contains("sensor=") || bodySql.Contains("door=") || bodySql.Contains("relay="))
+                if (body.Contains("sensor=") || body.Contains("door=") || body.Contains("relay="))
                 {
                     WriteText(res, "OK\r\n");
                     res.Close();
                     return;
                 }
 
-                    if (bodySql.Contains("event="))
+                    if (body.Contains("event="))
                     {
                         // Разбираем строку вида: event=27	cardno=E1400000	eventaddr=1	...
-                        string[] fields = bodySql.Split('\t');
+                        string[] fields = body.Split('\t');
                         string cardNumber = "";
                         string cardState = "";
                         int eventCode = 0;
