@@ -53,9 +53,6 @@ namespace PushSDK
 
                 if (e.action == "CardAppear")
                 {
-                    if (!_cardNumbers.ContainsKey(e.readerID))
-                        _cardNumbers[e.readerID] = "";
-
                     _cardNumbers[e.readerID] = e.cardNumber;
                 }
             }));

@@ -77,7 +77,7 @@ namespace PushSDK
                 }
                 return;
             }
-            ZkControlService.OpenDoor(sn, Byte.Parse(doorId.ToString()), Byte.Parse(openSeconds.ToString()));
+            ZkControlService.OpenDoor(sn, Convert.ToByte(doorId), Convert.ToByte(openSeconds));
         }
 
         public void CloseDoor(int doorId)
@@ -94,7 +94,7 @@ namespace PushSDK
                 }
                 return;
             }
-            ZkControlService.CloseDoor(sn, Byte.Parse(doorId.ToString()));
+            ZkControlService.CloseDoor(sn, Convert.ToByte(doorId));
         }
 
         private void HandleRequest(HttpListenerContext ctx)
@@ -260,9 +260,7 @@ namespace PushSDK
                 ZkPushCommand cmd;
                 if (ZkPushCommandQueue.TryDequeue(sn, out cmd))
                 {
-                    string response = cmd.BuildPlainCommand();
-
-                    WriteText(res, response);
+                    WriteText(res, cmd.BuildPlainCommand());
                     return;
                 }
             }
@@ -288,7 +286,6 @@ namespace PushSDK
         // Обработка POST (события или результат команды)
         private void HandlePost(HttpListenerRequest req, HttpListenerResponse res)
         {
-            var requestPath = req.Url.AbsolutePath.ToLower();
             this.state = "Connected";
 
             using (var reader = new StreamReader(req.InputStream, req.ContentEncoding))
