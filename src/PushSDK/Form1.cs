@@ -42,7 +42,7 @@ namespace PushSDK
             this.Invoke(new Action(() => 
             {
                 _boardState = e.boardState;
-                if (e.action == "ButtonPressed" && e.readerID > 0)
+                if (e.action == BoardActions.ButtonPressed && e.readerID > 0)
                 {
                     // Only the press time is stored; timer1_Tick shows the button as pressed for
                     // under 2 seconds after it. Returning here keeps a button event from touching
@@ -51,7 +51,7 @@ namespace PushSDK
                     return;
                 }
 
-                if (e.action == "CardAppear")
+                if (e.action == BoardActions.CardAppear)
                 {
                     _cardNumbers[e.readerID] = e.cardNumber;
                 }

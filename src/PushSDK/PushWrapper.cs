@@ -71,7 +71,7 @@ namespace PushSDK
                 AccessControlEventArgs args = new AccessControlEventArgs();
                 if (onBoardEvent != null)
                 {
-                    args.action = "BoardError";
+                    args.action = BoardActions.BoardError;
                     args.error = "Device not connected yet!";
                     onBoardEvent(this, args);
                 }
@@ -88,7 +88,7 @@ namespace PushSDK
                 AccessControlEventArgs args = new AccessControlEventArgs();
                 if (onBoardEvent != null)
                 {
-                    args.action = "BoardError";
+                    args.action = BoardActions.BoardError;
                     args.error = "Device not connected yet!";
                     onBoardEvent(this, args);
                 }
@@ -180,7 +180,7 @@ namespace PushSDK
                 if (onBoardEvent != null)
                 {
                     AccessControlEventArgs args = new AccessControlEventArgs();
-                    args.action = "BoardError";
+                    args.action = BoardActions.BoardError;
                     args.error = ex.Message;
                     onBoardEvent(this, args);
                 }
@@ -372,7 +372,7 @@ namespace PushSDK
                             {
                                 AccessControlEventArgs args = new AccessControlEventArgs()
                                 {
-                                    action = "CardAppear",
+                                    action = BoardActions.CardAppear,
                                     cardNumber = cardNumber,
                                     cardState = cardState,
                                     eventCode = eventCode,
@@ -386,7 +386,7 @@ namespace PushSDK
                                 // Кнопка
                                 AccessControlEventArgs args = new AccessControlEventArgs()
                                 {
-                                    action = "ButtonPressed",
+                                    action = BoardActions.ButtonPressed,
                                     eventCode = eventCode,
                                     readerID = eventAddress,
                                     boardState = state
@@ -399,7 +399,7 @@ namespace PushSDK
                                 // Разрыв связи
                                 AccessControlEventArgs args = new AccessControlEventArgs()
                                 {
-                                    action = "BoardError",
+                                    action = BoardActions.BoardError,
                                     error = "Network disconnected",
                                     eventCode = eventCode,
                                     readerID = eventAddress,
