@@ -187,7 +187,7 @@ namespace PushSDK
             }
         }
 
-        // Новый обработчик для команды registry
+        // Обработчик команды registry
         private void HandleRegistry(HttpListenerRequest req, HttpListenerResponse res)
         {
             string body;
@@ -214,7 +214,7 @@ namespace PushSDK
             res.OutputStream.Close();
         }
 
-        // Новый обработчик для команды push (инициализация Push)
+        // Обработчик команды push (инициализация Push)
         // Устройство отдает параметры на основе которых будет работать дальше
         private static void HandlePushInit(HttpListenerRequest req, HttpListenerResponse res)
         {
@@ -239,7 +239,7 @@ namespace PushSDK
             res.OutputStream.Close();
         }
 
-        // Новый обработчик для devicecmd
+        // Обработчик devicecmd
         private static void HandleDeviceCmd(HttpListenerRequest req, HttpListenerResponse res)
         {
             string body;
@@ -295,7 +295,7 @@ namespace PushSDK
                 // Если это POST с Return=0&CMD=... — это ответ на команду
                 if (body.Contains("Return=") && body.Contains("ID="))
                 {
-                    // Просто отвечаем картой OK (и всё)
+                    // Просто отвечаем OK (и всё)
                     var OKbytes = Encoding.UTF8.GetBytes("OK");
                     res.StatusCode = 200;
                     res.ContentType = "text/plain";
